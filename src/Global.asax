@@ -1,0 +1,1 @@
+<%@ Application Inherits="SampleGridDropDown.MvcApplication" Language="C#" %>

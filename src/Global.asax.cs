@@ -1,0 +1,18 @@
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Routing;
+
+namespace SampleGridDropDown
+{
+    public class MvcApplication : HttpApplication
+    {
+        protected void Application_Start()
+        {
+            RouteTable.Routes.MapRoute(
+                name: "Default",
+                url: "{controller}/{action}/{id}",
+                defaults: new { controller = "Home", action = "Index", id = UrlParameter.Optional }
+            );
+        }
+    }
+}
