@@ -71,6 +71,8 @@ namespace SampleGridDropDown.Controllers
             }
             if (added != null)
                 LocalData.Add(added);
+            if (deleted != null)
+                LocalData.Delete(deleted);
             IList<UserViewModel> ds = LocalData.Users();
             return Json(ds, JsonRequestBehavior.AllowGet);
         }

@@ -44,7 +44,8 @@ namespace SampleGridDropDown.Controllers
         public static IList<UserViewModel> Users()
 
         {
-            return _users;
+            lock (_users)
+                return _users.ToList();
         }
         public static IList<DepartmentViewModelcs> Departments()
         {
@@ -53,14 +54,22 @@ namespace SampleGridDropDown.Controllers
 
         internal static void Add(List<UserViewModel> added)
         {
-            _users.AddRange(added);
+            lock (_users)
+                _users.AddRange(added);
+        }
+
+        internal static void Delete(List<UserViewModel> deleted)
+        {
+            lock (_users)
+                _users.RemoveAll(t => deleted.Any(vm => string.Equals(t.Id, vm.Id, StringComparison.OrdinalIgnoreCase)));
         }
 
         internal static void Update(List<UserViewModel> changed)
         {
+            lock (_users)
             foreach (UserViewModel vm in changed)
             {
-                var user = _users.SingleOrDefault(t => t.Id.Equals(vm.Id, StringComparison.OrdinalIgnoreCase));
+                var user = _users.FirstOrDefault(t => string.Equals(t.Id, vm.Id, StringComparison.OrdinalIgnoreCase));
                 if (user != null)
                 {
                     var index = _users.IndexOf(user);
