@@ -27,7 +27,7 @@ namespace SampleGridDropDown.Controllers
             return View();
         }
         /**  Binding Batch Data Source
-        * @param {DataManger} dm 
+        * @param {DataManager} dm 
         * @returns {JsonResult}
         */
         public ActionResult BatchUserDataSource(DataManager dm)
@@ -39,7 +39,7 @@ namespace SampleGridDropDown.Controllers
 
         /**
        * Binding Batch Data Source
-       * @param {DataManger} dm 
+       * @param {DataManager} dm 
        * @param {Object} dataSource 
        * @param {Number} dataSourceCount 
        * @returns {JsonResult}
