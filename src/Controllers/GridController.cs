@@ -46,8 +46,7 @@ namespace SampleGridDropDown.Controllers
        */
         private ActionResult BatchDataSource(DataManager dm, Object dataSource, int dataSourceCount)
         {
-            ViewBag.dataSource = dataSource;
-            IEnumerable result = ViewBag.dataSource;
+            IEnumerable result = (IEnumerable)dataSource;
             var batchResult = new BatchDataResult();
             var operation = new DataOperations();
             if (dm.Skip != 0)
