@@ -72,8 +72,7 @@ namespace SampleGridDropDown.Controllers
                 LocalData.Add(added);
             if (deleted != null)
                 LocalData.Delete(deleted);
-            IList<UserViewModel> ds = LocalData.Users();
-            return Json(ds, JsonRequestBehavior.AllowGet);
+            return Json(LocalData.Users(), JsonRequestBehavior.AllowGet);
         }
     }
 }
